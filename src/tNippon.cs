@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+using TBLibrary;
+
+namespace TransferLibrary
+{
+    public partial class tNippon
+
+    {
+        public partial class kuki
+        {
+            /// <summary>
+            /// Passes straight through to oas, with no checking or conversion either way.
+            /// </summary>
+            public string deger
+            {
+                get { return oas; }
+                set { oas = value; }
+            }
+        }
+    }
+}
