@@ -8,6 +8,8 @@ namespace TransferLibrary
     {
         public partial class kuki
         {
+            private string oas;
+
             /// <summary>
             /// Passes straight through to oas, with no checking or conversion either way.
             /// </summary>

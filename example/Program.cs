@@ -1,0 +1,3 @@
+var k = new TransferLibrary.tNippon.kuki();
+k.deger = args[0];
+System.Console.WriteLine(k.deger);
