@@ -20,7 +20,7 @@ namespace TransferLibrary
       // The separators and currency sign come from this culture, so the same text can parse
       // differently under another culture.
       CultureInfo provider = CultureInfo.CreateSpecificCulture(bk.bbo(-2001725859));
-      decimal.TryParse(deger, styles, (IFormatProvider) provider, out num);
+      decimal.TryParse(deger, styles, provider, out num);
       return num;
     }
 
